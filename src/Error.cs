@@ -74,7 +74,7 @@ namespace SA
 			m_Table[17] = RetString;
 			RetString = "I18     Invalid method variable in FILEIO operation.";
 			m_Table[18] = RetString;
-			m_Table[19] = "I19     Invalid OPEN or PREP mode value futher defined by the following subcodes:" +
+			m_Table[19] = "I19     Invalid OPEN or PREP mode value futher defined by the following subcodes:\n" +
 				"        30: The EOR type specified by the MODE={value} bitmap value indicates an end of record type that\n" +
 				"            is not the same as the end of record that was found in the AFILE/IFILE/FILE text file being\n" +
 				"            accessed.\n" + 
@@ -98,7 +98,7 @@ namespace SA
 			// must match the subcode by eye.
 			RetString = "I22     Standard file open or prep dialog was canceled.  (PLBCMP-GUI)";
 			m_Table[22] = RetString;
-			m_Table[23] = "I23     FILELIST error futher defined by the following subcodes:" +
+			m_Table[23] = "I23     FILELIST error futher defined by the following subcodes:\n" +
 					"        30: FILELIST MFD type error.  All files declared in a FILELIST must be opened either as a managed\n" +
 					"            (MFD) file or opened as non-managed file.  It is not valid to mix managed and non-managed\n" +
 					"            files in the same FILELIST.\n" +
@@ -117,7 +117,7 @@ namespace SA
 					"            secondary files in the FILELIST.\n" +
 					"        36: FILELIST file requires valid key specifications.  It is invalid to execute a FILELIST DELETE,\n" +
 					"            UPDATE, or WRITE operation when using an AFILE/IFILE opened without key specification data\n" +
-					"            available for an ISAM file." +
+					"            available for an ISAM file.\n" +
 					"        37: FILELIST file key specifications not present in ISAM file.  It is not possible to determine\n" +
 					"            the key specifications from the ISAM file.  The ISAM file must be re-indexed or prepared\n" +
 					"            using valid key specifications.\n" +
@@ -198,8 +198,8 @@ namespace SA
 			RetString = "I51     Non-ISAM WRITE on ISAM file.  Sequential write against an IFILE.";
 			m_Table[51] = RetString;
 			m_Table[52] = "I52     An ISAM WRITE operation has failed because a DRN ( data record number ) could cause data in the\n" +
-						  "        text data file to be overwritten." +
-						  "        20: A data record number retrieved from an ISI deleted data record map is invalid." +
+						  "        text data file to be overwritten.\n" +
+						  "        20: A data record number retrieved from an ISI deleted data record map is invalid.\n" +
 						  "        21: A data record position, determined from the ISI file, points into the TXT data file before\n" +
 						  "            the actual end of file position.";
 			m_Table[53] = "I53     The file position for this INSERT or UPDATE operation points to a deleted record.  MS-DOS SHARE\n" +

@@ -12,7 +12,11 @@ public class SATests
     {
         Error error = new Error();
         for (int n = 1; n <= 99; n++)
+        {
             Assert.StartsWith("I" + n.ToString("00"), error.GetErrorText(-n));
+            // Each continuation and subcode line starts its own line, not after other text.
+            Assert.DoesNotMatch(@"\S {8}", error.GetErrorText(-n));
+        }
 
         string unlisted = error.GetErrorText(0);
         Assert.Contains("Unlisted", unlisted);
