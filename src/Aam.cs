@@ -15,10 +15,9 @@ namespace SA
         private void Class_Terminate()
         {
             // BA00365 04/04/2016 Class_Terminate
-            int fh = AamFileHandle;
-            if (fh > 0)
+            if (AamFileHandle > 0)
             {
-                Module1.SA_AamClose(fh);
+                Module1.SA_AamClose(AamFileHandle);
                 AamFileHandle = 0;
             }
         }
@@ -33,10 +32,9 @@ namespace SA
         public int Close()
         {
             // BA00365 04/04/2016 Close
-            int fh = AamFileHandle;
             // A handle of zero or less means nothing is open, so Close can be called again safely;
             // it then makes no library call and still returns 0.
-            if (fh > 0)
+            if (AamFileHandle > 0)
             {
                 Module1.SA_AamClose(AamFileHandle);
                 // Resetting to 0 after closing keeps Dispose from closing the same handle a second
@@ -72,11 +70,10 @@ namespace SA
         {
             if (disposing)
             {
-                int fh = AamFileHandle;
                 // Same guard as Close, so disposing after Close makes no library call.
-                if (fh > 0)
+                if (AamFileHandle > 0)
                 {
-                    Module1.SA_AamClose(fh);
+                    Module1.SA_AamClose(AamFileHandle);
                     AamFileHandle = 0;
                 }
             }

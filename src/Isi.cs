@@ -15,10 +15,9 @@ namespace SA
         private void Class_Terminate()
         {
             // BA00508 08/04/2016
-            int fh = m_IsamFileHandle;
-            if (fh > 0)
+            if (m_IsamFileHandle > 0)
             {
-                Module1.SA_IsiClose(fh);
+                Module1.SA_IsiClose(m_IsamFileHandle);
                 m_IsamFileHandle = 0;
             }
         }
@@ -33,12 +32,11 @@ namespace SA
         public int Close()
         {
             // BA00508 08/04/2016
-            int fh = m_IsamFileHandle;
             // Only a positive handle is closed. Resetting it to 0 makes later Close or Dispose
             // calls do nothing. The return value is always 0.
-            if (fh > 0)
+            if (m_IsamFileHandle > 0)
             {
-                Module1.SA_IsiClose(fh);
+                Module1.SA_IsiClose(m_IsamFileHandle);
                 m_IsamFileHandle = 0;
             }
             return 0;
@@ -50,10 +48,9 @@ namespace SA
             // harmless.
             if (disposing)
             {
-                int fh = m_IsamFileHandle;
-                if (fh > 0)
+                if (m_IsamFileHandle > 0)
                 {
-                    Module1.SA_IsiClose(fh);
+                    Module1.SA_IsiClose(m_IsamFileHandle);
                     m_IsamFileHandle = 0;
                     //  BA3695 03/12/2010 Set IsamFileHandle = 0
                 }

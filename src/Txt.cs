@@ -15,10 +15,9 @@ namespace SA
         private void Class_Terminate()
         {
             // BA00508 08/04/2016
-            int fh = TextFileHandle;
-            if (fh > 0)
+            if (TextFileHandle > 0)
             {
-                Module1.SA_TxtClose(fh);
+                Module1.SA_TxtClose(TextFileHandle);
                 TextFileHandle = 0;
             }
         }
@@ -33,12 +32,11 @@ namespace SA
         public int Close()
         {
             // BA00508 08/04/2016
-            int fh = TextFileHandle;
             // A handle of zero or less counts as closed, so Close returns 0 without a library
             // call. The reset to 0 keeps Dispose from closing it again.
-            if (fh > 0)
+            if (TextFileHandle > 0)
             {
-                Module1.SA_TxtClose(fh);
+                Module1.SA_TxtClose(TextFileHandle);
                 TextFileHandle = 0;
             }
             return 0;
@@ -113,11 +111,10 @@ namespace SA
         {
             if (disposing)
             {
-                int fh = TextFileHandle;
                 // Same guard as Close, so disposing twice or after Close makes no library call.
-                if (fh > 0)
+                if (TextFileHandle > 0)
                 {
-                    Module1.SA_TxtClose(fh);
+                    Module1.SA_TxtClose(TextFileHandle);
                     TextFileHandle = 0;
                     // BA3697 03/12/2010 Set TextFileHandle = 0
                 }
